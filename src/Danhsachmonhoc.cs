@@ -11,7 +11,7 @@ namespace pridaNex
         }
         /// <summary>
         /// Credit-weighted mean: 3 credits at 8 and 2 at 6.5 give (24 + 13) / 5 = 7.4. Zero total
-        /// credits gives 0/0, which for float is NaN, not an exception.
+        /// credits gives 0, as a NaN average would throw when the forms convert it to decimal.
         /// </summary>
         public float tinhDiem()
         {
@@ -22,6 +22,8 @@ namespace pridaNex
                 tongDiem += i.Diem * i.Sotinchi;
                 tongSoTinChi += i.Sotinchi;
             }
+            if (tongSoTinChi == 0)
+                return 0;
             return tongDiem / tongSoTinChi;
         }
         internal List<monhoc> Ds { get => ds; set => ds = value; }

@@ -242,8 +242,6 @@ namespace pridaNex
                 listView_dislay.Items.Add(x);
             }
 
-            // Converting a NaN average to decimal throws, and the empty catch keeps the previous
-            // average on screen.
             try
             {
                 decimal diemTong = (decimal)ds.tinhDiem();

@@ -85,9 +85,11 @@ namespace pridaNex.Tests
         [Fact]
         public void AddShowsRowsAndWeightedAverage()
         {
+            Add("GDTC", 0, "9");
+            Assert.Equal("Điểm TB: 0", Average);
             Add("Toán", 3, "8");
             Add("Văn", 2, "6.5");
-            Assert.Equal(new[] { "Toán 3 8", "Văn 2 6.5" }, Rows);
+            Assert.Equal(new[] { "GDTC 0 9", "Toán 3 8", "Văn 2 6.5" }, Rows);
             Assert.Equal("Điểm TB: 7.4", Average);
             Assert.Empty(shown);
         }
