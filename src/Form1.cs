@@ -139,7 +139,7 @@ namespace pridaNex
         /// </summary>
         private void btn_file_Click(object sender, EventArgs e)
         {
-            ds.Ds.Clear();
+            List<monhoc> docDuoc = new List<monhoc>();
             try
             {
                 using (StreamReader sr = new StreamReader("data.txt"))
@@ -149,7 +149,7 @@ namespace pridaNex
                     while ((line = sr.ReadLine()) != null)
                     {
                         // An empty line throws here, which ends the whole load through the catch
-                        // below.
+                        // below and keeps the list as it was.
                         if (line[0] == '@')
                         {
                             monhoc m = new monhoc();
@@ -163,7 +163,7 @@ namespace pridaNex
                             m.Sotinchi = sotinchi;
                             m.Diem = diem;
 
-                            ds.Ds.Add(m);
+                            docDuoc.Add(m);
                         }
 
                     }
@@ -176,6 +176,7 @@ namespace pridaNex
                 return;
             }
 
+            ds.Ds = docDuoc;
             listView_dislay.Items.Clear();
             foreach (monhoc i in ds.Ds)
             {

@@ -226,6 +226,7 @@ namespace pridaNex.Tests
             Click("btn_file");
             Assert.Equal(new[] { "Lỗi khi đọc file", "Lỗi khi đọc file" }, shown);
             Assert.Equal(new[] { "Toán 3 8" }, Rows);
+            Assert.Equal(new[] { "Toán" }, Form1.ds.Ds.Select(m => m.Tenmonhoc));
             Assert.Equal("Điểm TB: 8", Average);
         }
 
