@@ -261,7 +261,14 @@ namespace pridaNex
             // opens it with the program associated with .txt.
             string dir_path = Directory.GetCurrentDirectory(); ;
             string file_path = dir_path + @"\data.txt";
-            Process.Start(file_path); //Mở file
+            try
+            {
+                Process.Start(file_path); //Mở file
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi mở file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btn_tinhDiemMon_Click(object sender, EventArgs e)

@@ -231,6 +231,13 @@ namespace pridaNex.Tests
         }
 
         [Fact]
+        public void OpenFileBeforeSaveShowsError()
+        {
+            Click("btn_openFile");
+            Assert.Equal(new[] { "Lỗi khi mở file" }, shown);
+        }
+
+        [Fact]
         public void EditRefusesAnotherRowsNameButKeepsOwn()
         {
             Add("Toán", 3, "8");
