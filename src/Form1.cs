@@ -107,8 +107,11 @@ namespace pridaNex
             if (ds.Ds.Count != 0)
             {
                 decimal diemTong = (decimal)ds.tinhDiem();
+                diemTong = Math.Round(diemTong, 1);
                 txt_diemtong.Text = "Điểm TB: " + diemTong;
             }
+            else
+                txt_diemtong.Text = "Điểm TB: 0";
         }
 
         private void btn_checkAll_Click(object sender, EventArgs e)
