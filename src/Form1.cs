@@ -16,7 +16,7 @@ namespace pridaNex
         public static string tmp_tenmh = "";
         public static int tmp_sotc = 0;
         public static float tmp_diem = 0;
-        private bool flag = false;
+        private bool allChecked = false;
         public Form1()
         {
             InitializeComponent();
@@ -116,9 +116,9 @@ namespace pridaNex
 
         private void btn_checkAll_Click(object sender, EventArgs e)
         {
-            if (flag == false)
+            if (allChecked == false)
             {
-                flag = true;
+                allChecked = true;
                 for (int i = 0; i < listView_dislay.Items.Count; ++i)
                 {
                     listView_dislay.Items[i].Checked = true;
@@ -127,7 +127,7 @@ namespace pridaNex
             }
             else
             {
-                flag = false;
+                allChecked = false;
                 for (int i = 0; i < listView_dislay.Items.Count; ++i)
                 {
                     listView_dislay.Items[i].Checked = false;

@@ -14,14 +14,14 @@ namespace pridaNex
         /// Keeps the original name so the duplicate check skips the entry itself and an unchanged
         /// name is accepted.
         /// </summary>
-        string tmp = "";
+        string tenCu = "";
         public sua()
         {
             InitializeComponent();
             txt_tenmonhoc.Text = Form1.tmp_tenmh;
             numericUpDown_sotinchi.Value = Form1.tmp_sotc;
             txt_diem.Text = Form1.tmp_diem.ToString();
-            tmp = txt_tenmonhoc.Text;
+            tenCu = txt_tenmonhoc.Text;
 
             for (int i = 0; i < Form1.ds.Ds.Count; ++i)
             {
@@ -50,7 +50,7 @@ namespace pridaNex
             }
             foreach (monhoc i in Form1.ds.Ds)
             {
-                if (i.Tenmonhoc != tmp)
+                if (i.Tenmonhoc != tenCu)
                 {
                     if (tenmonhoc == i.Tenmonhoc)
                     {
