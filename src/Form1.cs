@@ -52,11 +52,10 @@ namespace pridaNex
                 return;
             }
             int sotinchi = (int)numericUpDown_sotinchi.Value;
-            string diem_string = txt_diem.Text;
             float diem;
             // This parses with the current culture, the same culture used when scores are written
             // to and read from the file.
-            bool result = float.TryParse(diem_string, out diem);
+            bool result = float.TryParse(txt_diem.Text, out diem);
 
             if (result == false)
             {
@@ -123,7 +122,7 @@ namespace pridaNex
                 {
                     listView_dislay.Items[i].Checked = true;
                 }
-                btn_checkAll.Text = $"Uncheck";
+                btn_checkAll.Text = "Uncheck";
             }
             else
             {
@@ -173,7 +172,7 @@ namespace pridaNex
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Lỗi khi đọc file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -215,7 +214,7 @@ namespace pridaNex
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Lỗi khi ghi file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -262,13 +261,12 @@ namespace pridaNex
         {
             // This is the same working-directory file the load and save buttons use. Process.Start
             // opens it with the program associated with .txt.
-            string dir_path = Directory.GetCurrentDirectory(); ;
-            string file_path = dir_path + @"\data.txt";
+            string file_path = Directory.GetCurrentDirectory() + @"\data.txt";
             try
             {
                 Process.Start(file_path); //Mở file
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Lỗi khi mở file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -65,9 +65,8 @@ namespace pridaNex
                 return;
             }
             int sotinchi = (int)numericUpDown_sotinchi.Value;
-            string diem_string = txt_diem.Text;
             float diem;
-            bool result = float.TryParse(diem_string, out diem);
+            bool result = float.TryParse(txt_diem.Text, out diem);
 
             if (result == false)
             {

@@ -141,8 +141,7 @@ namespace pridaNex
             diemTB = diemQT * phanTramQT / 100 + diemGK * phanTramGK / 100 + diemCK * phanTramCk / 100;
             // AwayFromZero makes a .5 average round up, so 6.5 shows as 7; the default banker's
             // rounding would show 6.
-            double b = Math.Round(diemTB, 0, MidpointRounding.AwayFromZero);
-            txt_diemtong.Text = "Điểm TB: " + b.ToString();
+            txt_diemtong.Text = "Điểm TB: " + Math.Round(diemTB, 0, MidpointRounding.AwayFromZero);
             
 
         }
