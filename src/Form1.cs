@@ -103,14 +103,10 @@ namespace pridaNex
                     --i;
                 }
             }
-            if (ds.Ds.Count != 0)
-            {
-                decimal diemTong = (decimal)ds.tinhDiem();
-                diemTong = Math.Round(diemTong, 1);
-                txt_diemtong.Text = "Điểm TB: " + diemTong;
-            }
-            else
-                txt_diemtong.Text = "Điểm TB: 0";
+            // With no course left, tinhDiem gives 0, so this also shows "Điểm TB: 0".
+            decimal diemTong = (decimal)ds.tinhDiem();
+            diemTong = Math.Round(diemTong, 1);
+            txt_diemtong.Text = "Điểm TB: " + diemTong;
         }
 
         private void btn_checkAll_Click(object sender, EventArgs e)
